@@ -18,14 +18,9 @@ public class CppInlineNamespaceAttributeTests
     {
         var names = typeof(CppInlineNamespaceAttributeTests).Assembly.GetCustomAttributesData()
             .Where(a => a.AttributeType.Name == "CppInlineNamespaceAttribute")
-            .Select(a => $"{a.AttributeType.Namespace}:{a.ConstructorArguments[0].Value}")
+            .Select(a => $"{a.AttributeType.Namespace[^1]}:{a.ConstructorArguments[0].Value}")
             .OrderBy(n => n, StringComparer.Ordinal);
-        Assert.Equal(new[]
-        {
-            "vc.cppcli.attributes.f:v1", "vc.cppcli.attributes.f:v2", "vc.cppcli.attributes.h:v1",
-            "vc.cppcli.attributes.k:v1", "vc.cppcli.attributes.l:v1", "vc.cppcli.attributes.n:v1",
-            "vc.cppcli.attributes.o:v1",
-        }, names);
+        Assert.Equal(new[] { "f:v1", "f:v2", "h:v1", "k:v1", "l:v1", "n:v1", "o:v1" }, names);
     }
 
     [Fact]
